@@ -39,8 +39,8 @@ namespace NX_RNG_Tool
             c = t[12];
             d = t[13];
             s = t[14];
-            gend = t[15];
-            abi = t[16];
+            gend = t[16];
+            abi = t[15];
             mark = t[17];
             state0 = t[18];
             state1 = t[19];
