@@ -1,0 +1,33 @@
+namespace Pokemon4genMapData
+{
+    /// <summary>
+    /// Builds every Platinum map from its decoded data; Diamond and Pearl get the same table with no query arguments.
+    /// </summary>
+    internal abstract class PtMapProtoType<T> : IBuildable<IWrappedPlatinum, PtQueryArgs>, IBuildable<IWrappedDP, DPQueryArgs>
+    {
+        protected readonly DecodedDPtMapData<T> decodedMapData;
+        protected readonly MapType mapType;
+
+        protected PtMapProtoType(string mapData, MapType mapType)
+        {
+            decodedMapData = DecodeMap(mapData);
+            this.mapType = mapType;
+        }
+
+        protected abstract DecodedDPtMapData<T> DecodeMap(string rawData);
+
+        protected abstract string[] ResolveAlternatingSlots(DecodedDPtMapData<T> mapData, PtQueryArgs args);
+
+        protected abstract Slot[] BuildTable(DecodedDPtMapData<T> mapData, PtQueryArgs args);
+
+        protected virtual Slot[] ResolveOptionalSlots(DecodedDPtMapData<T> mapData, PtQueryArgs args) => new Slot[0];
+
+        public IMapData<TGameVersion, TEncounterType> BuildMapData<TGameVersion, TEncounterType>(PtQueryArgs args)
+            where TGameVersion : struct, IWrappedPlatinum
+            where TEncounterType : struct, IWrappedEncounterType<TGameVersion>
+            => new MapData<TGameVersion, TEncounterType>(BuildTable(decodedMapData, args), ResolveOptionalSlots(decodedMapData, args));
+
+        IMapData<TGameVersion, TEncounterType> IBuildable<IWrappedDP, DPQueryArgs>.BuildMapData<TGameVersion, TEncounterType>(DPQueryArgs args)
+            => new MapData<TGameVersion, TEncounterType>(BuildTable(decodedMapData, null), ResolveOptionalSlots(decodedMapData, null));
+    }
+}
