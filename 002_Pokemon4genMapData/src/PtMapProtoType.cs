@@ -25,9 +25,12 @@ namespace Pokemon4genMapData
         public IMapData<TGameVersion, TEncounterType> BuildMapData<TGameVersion, TEncounterType>(PtQueryArgs args)
             where TGameVersion : struct, IWrappedPlatinum
             where TEncounterType : struct, IWrappedEncounterType<TGameVersion>
-            => new MapData<TGameVersion, TEncounterType>(BuildTable(decodedMapData, args), ResolveOptionalSlots(decodedMapData, args));
+            => Build<TGameVersion, TEncounterType>(args);
 
         IMapData<TGameVersion, TEncounterType> IBuildable<IWrappedDP, DPQueryArgs>.BuildMapData<TGameVersion, TEncounterType>(DPQueryArgs args)
-            => new MapData<TGameVersion, TEncounterType>(BuildTable(decodedMapData, null), ResolveOptionalSlots(decodedMapData, null));
+            => Build<TGameVersion, TEncounterType>(null);
+
+        private IMapData<TGameVersion, TEncounterType> Build<TGameVersion, TEncounterType>(PtQueryArgs args)
+            => new MapData<TGameVersion, TEncounterType>(BuildTable(decodedMapData, args), ResolveOptionalSlots(decodedMapData, args));
     }
 }
