@@ -78,7 +78,7 @@ namespace NX_RNG_Tool
             for (int i = 0; i < shinyRolls; i++)
             {
                 uint pidBuf = (uint)globalxoroshiro.GetRand();
-                if ((((pidBuf ^ pidBuf >> 16) & 0xffff) >> 4 ^ tsv) == 0)
+                if ((((pidBuf ^ pidBuf >> 16) & 0xffff) >> 4 ^ tsv >> 4) == 0)
                 {
                     shiny = true;
                     break;
@@ -100,7 +100,10 @@ namespace NX_RNG_Tool
             }
             uint local_seed = (uint)globalxoroshiro.GetRand();
             calcLocal(local_seed, (uint)tsv, shiny, isLegend ? 3 : 0);
-            markStr = GenMark(globalxoroshiro, weather, isFishing, markCharm);
+            if (isStatic)
+            {
+                markStr = GenMark(globalxoroshiro, weather, isFishing, markCharm);
+            }
             Console.WriteLine(shiny);
             Console.WriteLine(dataCalcBuf[1].ToString("X8"));
             Console.WriteLine(dataCalcBuf[0].ToString("X8"));
@@ -201,7 +204,10 @@ namespace NX_RNG_Tool
             }
             uint local_seed = (uint)globalxoroshiro.GetRand();
             calcLocal(local_seed, (uint)tsv, shiny, isLegend ? 3 : 0);
-            markStr = GenMark(globalxoroshiro, weather, isFishing, markCharm);
+            if (isStatic)
+            {
+                markStr = GenMark(globalxoroshiro, weather, isFishing, markCharm);
+            }
             string shinyStr = "";
             if (dataCalcBuf[4] == 1)
             {

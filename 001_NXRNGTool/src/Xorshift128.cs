@@ -117,7 +117,7 @@ namespace NX_RNG_Tool
         public void WritePokeGen()
         {
             string progress = State1.ToString("X8") + ", " + State0.ToString("X8") + ", " + State3.ToString("X8") + ", " + State2.ToString("X8");
-            uint __s3 = State1, __s2 = State0, __s1 = State3, __s0 = State2;
+            uint __s3 = State0, __s2 = State1, __s1 = State2, __s0 = State3;
             int hp = 0, at = 0, df = 0, sa = 0, sd = 0, sp = 0;
             int fixedCount = 0;
             int alreadyShiny = 0;

@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Text;
 using NX_RNG_Tool;
@@ -90,6 +93,50 @@ namespace NX_RNG_Tool.Tests
             Assert.True(result.Skip(9).Take(6).Count(iv => iv == "31") >= 3);
             Assert.Equal("1111111111111111", result[18]);
             Assert.Equal("2222222222222222", result[19]);
+        }
+
+        [Fact]
+        public void WritePokeGenPrintsTheListLineAndLeavesTheStateAsItFoundIt()
+        {
+            var x = new Xorshift128(1, 2, 3, 4);
+            var expected = new List<string>();
+            new Xorshift128(1, 2, 3, 4).AddPokeGen(expected);
+            var output = new StringWriter();
+            TextWriter console = Console.Out;
+            Console.SetOut(output);
+            try
+            {
+                x.WritePokeGen();
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+
+            Assert.Equal(expected[0] + Environment.NewLine, output.ToString());
+            Assert.Equal(new uint[] { 1, 2, 3, 4 }, new[] { x.State0, x.State1, x.State2, x.State3 });
+        }
+
+        [Fact]
+        public void GenKeepsTheWildMarkRolledBeforeTheShinyRolls()
+        {
+            var gen = new SwShGen();
+            var marks = new List<string>();
+            for (uint offset = 0; offset < 100; offset++)
+            {
+                var result = new string[20];
+                gen.Gen(result, 0x0123456789ABCDEF, 0xFEDCBA9876543210, offset, 0, 3, 3, false, false, false, false, false, true, "曇り", new[] { new SwShSlot("ホシガリス", "3", "100") });
+                // Grass: the 0xffffffff draw and three draws of 100, no level draw, then the mark.
+                var x = new Xoroshiro128p(0x0123456789ABCDEF, 0xFEDCBA9876543210);
+                x.Advance(offset);
+                x.GetRand(0xffffffff);
+                x.GetRand(100);
+                x.GetRand(100);
+                x.GetRand(100);
+                marks.Add(gen.GenMark(x, "曇り", false, true));
+                Assert.Equal(marks[marks.Count - 1], result[17]);
+            }
+            Assert.Contains(marks, m => m != "");
         }
     }
 }
