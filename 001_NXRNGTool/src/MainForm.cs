@@ -139,6 +139,7 @@ namespace NX_RNG_Tool
                 Xoroshiro128p xoroshiro = StartState();
                 SwShSlots table = tables[comboBoxTable.SelectedIndex];
                 SwShSlot slot = table.slots[comboBoxSlot.SelectedIndex];
+                SwShSlot[] slots = table.slots.ToArray();
                 SwShGen gen = new SwShGen();
                 List<TableItem_SW_W> items = new List<TableItem_SW_W>();
                 for (int i = 0; i < count; i++)
@@ -149,7 +150,7 @@ namespace NX_RNG_Tool
                     row[1] = (xoroshiro.GetRand() & 1).ToString();
                     row[2] = offset.ToString();
                     gen.Gen(row, s0, s1, offset, tsv, slot.lvmin, slot.lvmax, checkBoxLegend.Checked, checkBoxStatic.Checked, checkBoxHeldItem.Checked,
-                        table.bunrui == "釣り", checkBoxShinyCharm.Checked, checkBoxMarkCharm.Checked, table.weather, table.slots.ToArray());
+                        table.bunrui == "釣り", checkBoxShinyCharm.Checked, checkBoxMarkCharm.Checked, table.weather, slots);
                     items.Add(new TableItem_SW_W(row));
                 }
                 ShowItems(items, encounterHeaders);
