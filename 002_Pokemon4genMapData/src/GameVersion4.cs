@@ -1,4 +1,3 @@
-global using MapType = Pokemon4genMapData.EncounterType;
 using PokemonStandardLibrary.Wrappers;
 
 namespace Pokemon4genMapData

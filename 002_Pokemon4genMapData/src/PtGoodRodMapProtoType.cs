@@ -14,7 +14,7 @@ namespace Pokemon4genMapData
             .Zip(mapData.ProtoTable, (poke, slot) => slot.GetSlot(poke))
             .ToArray();
 
-        public PtGoodRodMapProtoType(string mapData) : base(mapData, MapType.GoodRod)
+        public PtGoodRodMapProtoType(string mapData) : base(mapData, EncounterType.GoodRod)
         {
         }
     }

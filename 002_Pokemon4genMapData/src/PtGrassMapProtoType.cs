@@ -70,11 +70,11 @@ namespace Pokemon4genMapData
                 .ToArray();
         }
 
-        public PtGrassMapProtoType(string mapData) : base(mapData, MapType.Grass)
+        public PtGrassMapProtoType(string mapData) : base(mapData, EncounterType.Grass)
         {
         }
 
-        public PtGrassMapProtoType(string mapData, MapType type) : base(mapData, type)
+        public PtGrassMapProtoType(string mapData, EncounterType type) : base(mapData, type)
         {
         }
     }

@@ -6,9 +6,9 @@ namespace Pokemon4genMapData
     internal abstract class PtMapProtoType<T> : IBuildable<IWrappedPlatinum, PtQueryArgs>, IBuildable<IWrappedDP, DPQueryArgs>
     {
         protected readonly DecodedDPtMapData<T> decodedMapData;
-        protected readonly MapType mapType;
+        protected readonly EncounterType mapType;
 
-        protected PtMapProtoType(string mapData, MapType mapType)
+        protected PtMapProtoType(string mapData, EncounterType mapType)
         {
             decodedMapData = DecodeMap(mapData);
             this.mapType = mapType;

@@ -17,7 +17,7 @@ namespace Pokemon4genMapData
                 .Zip(mapData.ProtoTable, (poke, slot) => slot.GetSlot(poke))
                 .ToArray();
 
-        public PtOldRodMapProtoType(string mapData) : base(mapData, MapType.OldRod)
+        public PtOldRodMapProtoType(string mapData) : base(mapData, EncounterType.OldRod)
         {
         }
     }

@@ -14,7 +14,7 @@ namespace Pokemon4genMapData
             .Zip(mapData.ProtoTable, (poke, slot) => slot.GetSlot(poke))
             .ToArray();
 
-        public PtSuperRodMapProtoType(string mapData) : base(mapData, MapType.SuperRod)
+        public PtSuperRodMapProtoType(string mapData) : base(mapData, EncounterType.SuperRod)
         {
         }
     }

@@ -15,7 +15,7 @@ namespace Pokemon4genMapData
             .Zip(mapData.ProtoTable, (poke, slot) => slot.GetSlot(poke))
             .ToArray();
 
-        public PtSurfMapProtoType(string mapData) : base(mapData, MapType.Surf)
+        public PtSurfMapProtoType(string mapData) : base(mapData, EncounterType.Surf)
         {
         }
     }
