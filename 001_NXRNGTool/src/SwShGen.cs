@@ -43,7 +43,7 @@ namespace NX_RNG_Tool
                     return 0x1000;
                 }
             }
-            return (uint)pid >> 4;
+            return pid >> 4;
         }
         public void GenTest(ulong s0, ulong s1, int tsv, int minLv, int maxLv, bool isLegend, bool isStatic, bool isHeldItem, bool isFishing, bool shinyCharm, bool markCharm, string weather)
         {
@@ -89,7 +89,7 @@ namespace NX_RNG_Tool
             Console.WriteLine(globalxoroshiro.GetRand(4));//unknown pattern
             globalxoroshiro.Back(1);
             Console.WriteLine(globalxoroshiro.GetRand(8));//unknown pattern
-            string natureId = nature_JPN[globalxoroshiro.GetRand(25)];
+            string nature = nature_JPN[globalxoroshiro.GetRand(25)];
             if (!isLegend)
             {
                 gender_temp = (int)globalxoroshiro.GetRand(2) == 1 ? 0 : 1;
@@ -107,7 +107,7 @@ namespace NX_RNG_Tool
             Console.WriteLine(shiny);
             Console.WriteLine(dataCalcBuf[1].ToString("X8"));
             Console.WriteLine(dataCalcBuf[0].ToString("X8"));
-            Console.WriteLine(natureId);
+            Console.WriteLine(nature);
             for (int i = 0; i < 6; i++)
             {
                 Console.WriteLine(ivsCalcBuf[i]);
@@ -141,7 +141,6 @@ namespace NX_RNG_Tool
 
         public void Gen(string[] result, ulong s0, ulong s1, uint offset, int tsv, int minLv, int maxLv, bool isLegend, bool isStatic, bool isHeldItem, bool isFishing, bool shinyCharm, bool markCharm, string weather, SwShSlot[] pokelist)
         {
-            globalxoroshiro.SetState(s0, s1);
             globalxoroshiro.SetState(s0, s1);
             globalxoroshiro.Advance(offset);
             int iEncount = 0;
@@ -190,12 +189,10 @@ namespace NX_RNG_Tool
                     break;
                 }
             }
-            uint ability = 0;
-            ability = (uint)globalxoroshiro.GetRand(8);
-            string natureId = nature_JPN[globalxoroshiro.GetRand(25)];
+            uint ability = (uint)globalxoroshiro.GetRand(8);
+            string nature = nature_JPN[globalxoroshiro.GetRand(25)];
             if (!isLegend)
             {
-                gender = 0;
                 gender = (int)globalxoroshiro.GetRand(2) == 1 ? 0 : 1;
             }
             if (isHeldItem)
@@ -222,7 +219,7 @@ namespace NX_RNG_Tool
             result[5] = level.ToString();
             result[6] = dataCalcBuf[1].ToString("X8");
             result[7] = dataCalcBuf[0].ToString("X8");
-            result[8] = natureId;
+            result[8] = nature;
             for (int i = 0; i < 6; i++)
             {
                 result[9 + i] = ivsCalcBuf[i].ToString();
@@ -234,10 +231,10 @@ namespace NX_RNG_Tool
             result[19] = s1.ToString("X16");
         }
 
-        public string GenMark(SwShRNGLibrary.Xoroshiro128p x, string isWeather, bool isFish, bool isCharm)
+        public string GenMark(SwShRNGLibrary.Xoroshiro128p x, string weather, bool isFish, bool isCharm)
         {
-            int countMaX = isCharm ? 3 : 1;
-            for (int i = 0; i < countMaX; i++)
+            int countMax = isCharm ? 3 : 1;
+            for (int i = 0; i < countMax; i++)
             {
                 uint rB = (uint)x.GetRand(1000);
                 uint rI = (uint)x.GetRand(100);
@@ -257,9 +254,9 @@ namespace NX_RNG_Tool
                 {
                     return "ときどきみる";
                 }
-                else if (rW == 0 && "晴れ" != isWeather)
+                else if (rW == 0 && "晴れ" != weather)
                 {
-                    switch (isWeather)
+                    switch (weather)
                     {
                         case "曇り":
                             return "どんてん";
@@ -295,7 +292,7 @@ namespace NX_RNG_Tool
         {
             localxoroshiro.SetState(localSeed, 0x82A2B175229D6A5B);
             SwShRNGLibrary.Xoroshiro128p local = this.localxoroshiro;
-            uint paramHp = (uint)local.GetRand();
+            uint ec = (uint)local.GetRand();
             uint pidFix = (uint)local.GetRand();
             dataCalcBuf[4] = 0;
             if (shiny)
@@ -321,7 +318,7 @@ namespace NX_RNG_Tool
                     pidFix = pidFix ^ 0x10000000;
                 }
             }
-            dataCalcBuf[0] = paramHp;
+            dataCalcBuf[0] = ec;
             dataCalcBuf[1] = pidFix;
             uint[] ivs = this.ivsCalcBuf;
             for (int i = 0; i < 6; i++)
@@ -347,9 +344,9 @@ namespace NX_RNG_Tool
             }
             //height weight
             uint height = (uint)(local.GetRand(129) + local.GetRand(128));
-            uint weigh = (uint)(local.GetRand(129) + local.GetRand(128));
+            uint weight = (uint)(local.GetRand(129) + local.GetRand(128));
             dataCalcBuf[2] = height;
-            dataCalcBuf[3] = weigh;
+            dataCalcBuf[3] = weight;
         }
     }
 }
