@@ -1,4 +1,3 @@
-using OpenCvSharp;
 using System;
 using SwShRNGLibrary;
 using SwShRNGLibrary.Pokemon;
