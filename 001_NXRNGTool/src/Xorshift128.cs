@@ -117,10 +117,10 @@ namespace NX_RNG_Tool
         public void WritePokeGen()
         {
             string progress = State1.ToString("X8") + ", " + State0.ToString("X8") + ", " + State3.ToString("X8") + ", " + State2.ToString("X8");
-            uint __s3 = State0, __s2 = State1, __s1 = State2, __s0 = State3;
+            uint saved0 = State0, saved1 = State1, saved2 = State2, saved3 = State3;
             int hp = 0, at = 0, df = 0, sa = 0, sd = 0, sp = 0;
             int fixedCount = 0;
-            int alreadyShiny = 0;
+            int fixedStats = 0;
             string shinyChar = "■";
 
 
@@ -143,32 +143,32 @@ namespace NX_RNG_Tool
             while (fixedCount < 3)
             {
                 uint shuffle = Next(6);
-                if ((alreadyShiny & (1 << (int)shuffle)) == 0)
+                if ((fixedStats & (1 << (int)shuffle)) == 0)
                 {
-                    alreadyShiny |= 1 << (int)shuffle;
+                    fixedStats |= 1 << (int)shuffle;
                     ++fixedCount;
                 }
             }
             // Each unfixed stat draws 0–31 in the order hp, at, df, sa, sd, sp. Fixed stats draw
             // nothing.
-            if ((alreadyShiny & 1) == 0) hp = (int)Next(32);
+            if ((fixedStats & 1) == 0) hp = (int)Next(32);
             else hp = 31;
-            if ((alreadyShiny & 2) == 0) at = (int)Next(32);
+            if ((fixedStats & 2) == 0) at = (int)Next(32);
             else at = 31;
-            if ((alreadyShiny & 4) == 0) df = (int)Next(32);
+            if ((fixedStats & 4) == 0) df = (int)Next(32);
             else df = 31;
-            if ((alreadyShiny & 8) == 0) sa = (int)Next(32);
+            if ((fixedStats & 8) == 0) sa = (int)Next(32);
             else sa = 31;
-            if ((alreadyShiny & 0x10) == 0) sd = (int)Next(32);
+            if ((fixedStats & 0x10) == 0) sd = (int)Next(32);
             else sd = 31;
-            if ((alreadyShiny & 0x20) == 0) sp = (int)Next(32);
+            if ((fixedStats & 0x20) == 0) sp = (int)Next(32);
             else sp = 31;
             // One value is skipped before the nature draw.
             Advance();
             // Index 0–24 into nature_JPN.
             uint nature = Next(25);
 
-            SetState(__s3, __s2, __s1, __s0);
+            SetState(saved0, saved1, saved2, saved3);
             progress += ", ";
             progress += s.ToString("X8");
             progress += ", ";
@@ -200,10 +200,10 @@ namespace NX_RNG_Tool
         public void AddPokeGen(List<string> text,bool isWild = false)
         {
             string progress = State1.ToString("X8") + ", " + State0.ToString("X8") + ", " + State3.ToString("X8") + ", " + State2.ToString("X8");
-            uint __s3 = State0, __s2 = State1, __s1 = State2, __s0 = State3;
+            uint saved0 = State0, saved1 = State1, saved2 = State2, saved3 = State3;
             int hp = 0, at = 0, df = 0, sa = 0, sd = 0, sp = 0;
             int fixedCount = 0;
-            int alreadyShiny = 0;
+            int fixedStats = 0;
             string shinyChar = "■";
 
 
@@ -224,30 +224,30 @@ namespace NX_RNG_Tool
                 while (fixedCount < 3)
                 {
                     uint shuffle = Next(6);
-                    if ((alreadyShiny & (1 << (int)shuffle)) == 0)
+                    if ((fixedStats & (1 << (int)shuffle)) == 0)
                     {
-                        alreadyShiny |= 1 << (int)shuffle;
+                        fixedStats |= 1 << (int)shuffle;
                         ++fixedCount;
                     }
                 }
             }
 
-            if ((alreadyShiny & 1) == 0) hp = (int)Next(32);
+            if ((fixedStats & 1) == 0) hp = (int)Next(32);
             else hp = 31;
-            if ((alreadyShiny & 2) == 0) at = (int)Next(32);
+            if ((fixedStats & 2) == 0) at = (int)Next(32);
             else at = 31;
-            if ((alreadyShiny & 4) == 0) df = (int)Next(32);
+            if ((fixedStats & 4) == 0) df = (int)Next(32);
             else df = 31;
-            if ((alreadyShiny & 8) == 0) sa = (int)Next(32);
+            if ((fixedStats & 8) == 0) sa = (int)Next(32);
             else sa = 31;
-            if ((alreadyShiny & 0x10) == 0) sd = (int)Next(32);
+            if ((fixedStats & 0x10) == 0) sd = (int)Next(32);
             else sd = 31;
-            if ((alreadyShiny & 0x20) == 0) sp = (int)Next(32);
+            if ((fixedStats & 0x20) == 0) sp = (int)Next(32);
             else sp = 31;
             Advance();
             uint nature = Next(25);
 
-            SetState(__s3, __s2, __s1, __s0);
+            SetState(saved0, saved1, saved2, saved3);
             progress += ", ";
             progress += s.ToString("X8");
             progress += ", ";
